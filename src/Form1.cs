@@ -45,6 +45,30 @@ namespace KMAP
             BodyRadiusComboBoxTextReplacer();
         }
 
+        // Which body box changed: 4 is HohTab_InputBodyMass_ComboBox2 / HohTab_InputBodyRadius_ComboBox4.
+        private int bodymassbox;
+        private int bodyradiusbox;
+
+        // Masses in kg and radii in m of the listed bodies, in the lists' order: Kerbol, Moho, Eve,
+        // Gilly, Kerbin, Mun, Minmus, Duna, Ike, Dres, Jool, Laythe, Vall, Tylo, Bop, Pol, Eeloo.
+        private static readonly double[] BodyMasses = {1.7565459E+28, 2.5263314E+21, 1.2243980E+23, 1.2420363E+17, 5.2915158E+22, 9.7599066E+20, 2.6457580E+19, 4.5154270E+21, 2.7821615E+20, 3.2190937E+20, 4.2332127E+24, 2.9397311E+22, 3.1087655E+21, 4.2332127E+22, 3.7261090E+19, 1.0813507E+19, 1.1149224E+21};
+        private static readonly double[] BodyRadii = {261600000, 250000, 700000, 13000, 600000, 200000, 60000, 320000, 130000, 138000, 6000000, 500000, 300000, 600000, 65000, 44000, 210000};
+
+        /// <summary>
+        /// Replaces the picked body's name with its mass, so the box holds a number that Parse reads.
+        /// </summary>
+        private void BodyMassComboBoxTextReplacer(){
+            if(bodymassbox == 4) HohTab_InputBodyMass_ComboBox2.Text = BodyMasses[HohTab_InputBodyMass_ComboBox2.SelectedIndex].ToString();
+        }
+
+        private void BodyRadiusComboBoxTextReplacer(){
+            if(bodyradiusbox == 4) HohTab_InputBodyRadius_ComboBox4.Text = BodyRadii[HohTab_InputBodyRadius_ComboBox4.SelectedIndex].ToString();
+        }
+
+        private void InputErrorWarning(){
+            MessageBox.Show("Every field needs a number other than 0.", "Input Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+        }
+
         /// <summary>
         /// Changing this mass only resets the second-burn output. Mass is not mirrored to other
         /// boxes.
