@@ -98,10 +98,10 @@ namespace KMAP
         }
 
         private void HohTab_1stBurnCalc_CalculateButton_Click(object sender, EventArgs e){
-            // Empty or zero inputs are rejected. IsNullOrEmpty runs before each Parse, so an empty
-            // field never reaches Parse. Negative values pass this check, and parsing uses the
-            // current culture.
-            if ((String.IsNullOrEmpty(HohTab_InputGravConst_TextBox1.Text) || double.Parse(HohTab_InputGravConst_TextBox1.Text)==0) || (String.IsNullOrEmpty(HohTab_InputBodyMass_ComboBox1.Text) || double.Parse(HohTab_InputBodyMass_ComboBox1.Text)==0) || (String.IsNullOrEmpty(HohTab_InputCurOrb_TextBox1.Text) || double.Parse(HohTab_InputCurOrb_TextBox1.Text)==0) || (String.IsNullOrEmpty(HohTab_InputTarOrb_TextBox1.Text) || double.Parse(HohTab_InputTarOrb_TextBox1.Text)==0) || (String.IsNullOrEmpty(HohTab_InputBodyRadius_ComboBox1.Text) || double.Parse(HohTab_InputBodyRadius_ComboBox1.Text)==0)){
+            // Empty, non-numeric or zero inputs are rejected. TryParse runs before each Parse, so a
+            // field that is not a number never reaches Parse. Negative values pass this check, and
+            // parsing uses the current culture.
+            if ((!double.TryParse(HohTab_InputGravConst_TextBox1.Text, out _) || double.Parse(HohTab_InputGravConst_TextBox1.Text)==0) || (!double.TryParse(HohTab_InputBodyMass_ComboBox1.Text, out _) || double.Parse(HohTab_InputBodyMass_ComboBox1.Text)==0) || (!double.TryParse(HohTab_InputCurOrb_TextBox1.Text, out _) || double.Parse(HohTab_InputCurOrb_TextBox1.Text)==0) || (!double.TryParse(HohTab_InputTarOrb_TextBox1.Text, out _) || double.Parse(HohTab_InputTarOrb_TextBox1.Text)==0) || (!double.TryParse(HohTab_InputBodyRadius_ComboBox1.Text, out _) || double.Parse(HohTab_InputBodyRadius_ComboBox1.Text)==0)){
                 InputErrorWarning();
             } else {
 						double GravConst = double.Parse(HohTab_InputGravConst_TextBox1.Text);
@@ -128,7 +128,7 @@ namespace KMAP
 
         private void HohTab_2ndBurnCalc_CalculateButton_Click(object sender, EventArgs e){
             // Same checks as the first burn, but on the second-burn fields.
-            if ((String.IsNullOrEmpty(HohTab_InputGravConst_TextBox2.Text) || double.Parse(HohTab_InputGravConst_TextBox2.Text)==0) || (String.IsNullOrEmpty(HohTab_InputBodyMass_ComboBox2.Text) || double.Parse(HohTab_InputBodyMass_ComboBox2.Text)==0) || (String.IsNullOrEmpty(HohTab_InputCurOrb_TextBox3.Text) || double.Parse(HohTab_InputCurOrb_TextBox3.Text)==0) || (String.IsNullOrEmpty(HohTab_InputTarOrb_TextBox3.Text) || double.Parse(HohTab_InputTarOrb_TextBox3.Text)==0) || (String.IsNullOrEmpty(HohTab_InputBodyRadius_ComboBox4.Text) || double.Parse(HohTab_InputBodyRadius_ComboBox4.Text)==0)){
+            if ((!double.TryParse(HohTab_InputGravConst_TextBox2.Text, out _) || double.Parse(HohTab_InputGravConst_TextBox2.Text)==0) || (!double.TryParse(HohTab_InputBodyMass_ComboBox2.Text, out _) || double.Parse(HohTab_InputBodyMass_ComboBox2.Text)==0) || (!double.TryParse(HohTab_InputCurOrb_TextBox3.Text, out _) || double.Parse(HohTab_InputCurOrb_TextBox3.Text)==0) || (!double.TryParse(HohTab_InputTarOrb_TextBox3.Text, out _) || double.Parse(HohTab_InputTarOrb_TextBox3.Text)==0) || (!double.TryParse(HohTab_InputBodyRadius_ComboBox4.Text, out _) || double.Parse(HohTab_InputBodyRadius_ComboBox4.Text)==0)){
                 InputErrorWarning();
 		      } else {
 						double GravConst = double.Parse(HohTab_InputGravConst_TextBox2.Text);
@@ -150,46 +150,50 @@ namespace KMAP
 
         private void HohTab_TotalDVCalc_CalculateButton_Click(object sender, EventArgs e){
 			// Both total fields must already hold numbers, either typed in or copied from a burn
-			// result. This handler does no checks of its own.
-			double FBOut = double.Parse(HohTab_InputTotalDV_textBox1.Text);
-			double SBOut = double.Parse(HohTab_InputTotalDV_textBox2.Text);
-			HohTab_OutputTotalDV_textBox.Text = (FBOut + SBOut).ToString();
+			// result; otherwise the input warning is shown.
+			if (!double.TryParse(HohTab_InputTotalDV_textBox1.Text, out _) || !double.TryParse(HohTab_InputTotalDV_textBox2.Text, out _)){
+				InputErrorWarning();
+			} else {
+				double FBOut = double.Parse(HohTab_InputTotalDV_textBox1.Text);
+				double SBOut = double.Parse(HohTab_InputTotalDV_textBox2.Text);
+				HohTab_OutputTotalDV_textBox.Text = (FBOut + SBOut).ToString();
+			}
         }
 
         private void KMAPSettings_pictureBox_Click(object sender, EventArgs e){
             // ShowDialog is modal, so the main form waits until this window is closed.
-            SettingsForm newform = new SettingsForm();
-            newform.ShowDialog();
+            using (SettingsForm newform = new SettingsForm())
+                newform.ShowDialog();
         }
 
         private void TWRMath_pictureBox_Click(object sender, EventArgs e){
-            TWRMathForm newform = new TWRMathForm();
-            newform.ShowDialog();
+            using (TWRMathForm newform = new TWRMathForm())
+                newform.ShowDialog();
         }
 
         private void IspMath_pictureBox_Click(object sender, EventArgs e){
-            IspMathForm newform = new IspMathForm();
-            newform.ShowDialog();
+            using (IspMathForm newform = new IspMathForm())
+                newform.ShowDialog();
         }
 
         private void DVMath_pictureBox_Click(object sender, EventArgs e){
-            DVMathForm newform = new DVMathForm();
-            newform.ShowDialog();
+            using (DVMathForm newform = new DVMathForm())
+                newform.ShowDialog();
         }
 
         private void SemMajAxMath_pictureBox_Click(object sender, EventArgs e){
-            SemMajAxForm newform = new SemMajAxForm();
-            newform.ShowDialog();
+            using (SemMajAxForm newform = new SemMajAxForm())
+                newform.ShowDialog();
         }
 
         private void OPMath_pictureBox_Click(object sender, EventArgs e){
-            OPMathForm newform = new OPMathForm();
-            newform.ShowDialog();
+            using (OPMathForm newform = new OPMathForm())
+                newform.ShowDialog();
         }
 
         private void HohMath_pictureBox_Click(object sender, EventArgs e){
-            HohForm newform = new HohForm();
-            newform.ShowDialog();
+            using (HohForm newform = new HohForm())
+                newform.ShowDialog();
         }
 
         private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e){

@@ -92,10 +92,9 @@ namespace KMAP.Tests
             Assert.Equal(144.91, double.Parse(Read("HohTab_OutputTotalDV_textBox")), 2);
         }
 
-        [Fact]
-        public void ZeroFieldShowsWarningAndComputesNothing()
+        // Clicks the button and returns the caption of the message box it opened, closing it.
+        private string ClickExpectingWarning(string button)
         {
-            FillFirstBurn("0", "200000");
             string caption = null;
             var timer = new Timer { Interval = 200 };
             timer.Tick += (s, e) =>
@@ -107,10 +106,28 @@ namespace KMAP.Tests
                 timer.Stop();
             };
             timer.Start();
-            Click("HohTab_1stBurnCalc_CalculateButton");
-            Assert.Equal("Input Error", caption);
+            Click(button);
+            return caption;
+        }
+
+        [Fact]
+        public void ZeroOrNonNumericFieldShowsWarningAndComputesNothing()
+        {
+            FillFirstBurn("0", "200000");
+            Assert.Equal("Input Error", ClickExpectingWarning("HohTab_1stBurnCalc_CalculateButton"));
             Assert.Equal("0", Read("HohTab_Output1stBurnDV_TextBox"));
             Assert.Equal("", Read("HohTab_InputTotalDV_textBox1"));
+            FillFirstBurn("100000", "200000");
+            Type("HohTab_InputGravConst_TextBox1", "abc");
+            Assert.Equal("Input Error", ClickExpectingWarning("HohTab_1stBurnCalc_CalculateButton"));
+            Type("HohTab_InputGravConst_TextBox2", "6.674E-11");
+            Type("HohTab_InputBodyMass_ComboBox2", "5.2915158E+22");
+            Type("HohTab_InputBodyRadius_ComboBox4", "600 km");
+            Type("HohTab_InputCurOrb_TextBox3", "100000");
+            Type("HohTab_InputTarOrb_TextBox3", "200000");
+            Assert.Equal("Input Error", ClickExpectingWarning("HohTab_2ndBurnCalc_CalculateButton"));
+            Assert.Equal("Input Error", ClickExpectingWarning("HohTab_TotalDVCalc_CalculateButton"));
+            Assert.Equal("", Read("HohTab_OutputTotalDV_textBox"));
         }
 
         [Fact]
