@@ -106,18 +106,18 @@ namespace KMAP
             } else {
 						double GravConst = double.Parse(HohTab_InputGravConst_TextBox1.Text);
 						double BodyMass = double.Parse(HohTab_InputBodyMass_ComboBox1.Text);
-						double Emu = GravConst * BodyMass;
+						double Mu = GravConst * BodyMass;
 						double BodyRadius = double.Parse(HohTab_InputBodyRadius_ComboBox1.Text);
 						double CurOrb = double.Parse(HohTab_InputCurOrb_TextBox1.Text);
 						double TarOrb = double.Parse(HohTab_InputTarOrb_TextBox1.Text);
 						// Altitudes are measured from the surface, so the body radius is added to
-						// each to get orbital radii, and Constant is r1 + r2. Example: CurOrb 100,
-						// TarOrb 200, BodyRadius 600 gives r1 700, r2 800, Constant 1500.
-						double Constant = CurOrb + TarOrb + 2 * BodyRadius;
+						// each to get orbital radii, and RadiiSum is r1 + r2. Example: CurOrb 100,
+						// TarOrb 200, BodyRadius 600 gives r1 700, r2 800, RadiiSum 1500.
+						double RadiiSum = CurOrb + TarOrb + 2 * BodyRadius;
 						// First burn is sqrt(mu / r1) * (sqrt(2 * r2 / (r1 + r2)) - 1). With the
 						// numbers above that is sqrt(mu / 700) * (sqrt(1600 / 1500) - 1). The
 						// result is positive when raising the orbit and negative when lowering it.
-						HohTab_Output1stBurnDV_TextBox.Text = (Math.Sqrt(Emu / (CurOrb + BodyRadius)) * ((Math.Sqrt((2 * (TarOrb + BodyRadius)) / (Constant))) - 1)).ToString();
+						HohTab_Output1stBurnDV_TextBox.Text = (Math.Sqrt(Mu / (CurOrb + BodyRadius)) * ((Math.Sqrt((2 * (TarOrb + BodyRadius)) / (RadiiSum))) - 1)).ToString();
                	// When SettingsCheckbox1 is set, the result is also copied into the first total
                	// field, so the total button can add it without retyping.
                	if (KMAP.Properties.Settings.Default.SettingsCheckbox1 == true){
@@ -133,15 +133,15 @@ namespace KMAP
 		      } else {
 						double GravConst = double.Parse(HohTab_InputGravConst_TextBox2.Text);
 						double BodyMass = double.Parse(HohTab_InputBodyMass_ComboBox2.Text);
-						double Emu = GravConst * BodyMass;
+						double Mu = GravConst * BodyMass;
 						double BodyRadius = double.Parse(HohTab_InputBodyRadius_ComboBox4.Text);
 						double CurOrb = double.Parse(HohTab_InputCurOrb_TextBox3.Text);
 						double TarOrb = double.Parse(HohTab_InputTarOrb_TextBox3.Text); 
-						double Constant = CurOrb + TarOrb + 2 * BodyRadius;
+						double RadiiSum = CurOrb + TarOrb + 2 * BodyRadius;
 						// Second burn is sqrt(mu / r2) * (1 - sqrt(2 * r1 / (r1 + r2))). With the
 						// same numbers that is sqrt(mu / 800) * (1 - sqrt(1400 / 1500)). It also
 						// changes sign when the target is below the current orbit.
-						HohTab_Output2ndBurnDV_TextBox.Text = (Math.Sqrt(Emu / (TarOrb + BodyRadius)) * (1 - Math.Sqrt((2 * (CurOrb + BodyRadius)) / (Constant)))).ToString();
+						HohTab_Output2ndBurnDV_TextBox.Text = (Math.Sqrt(Mu / (TarOrb + BodyRadius)) * (1 - Math.Sqrt((2 * (CurOrb + BodyRadius)) / (RadiiSum)))).ToString();
                	if (KMAP.Properties.Settings.Default.SettingsCheckbox1 == true){
 						HohTab_InputTotalDV_textBox2.Text = HohTab_Output2ndBurnDV_TextBox.Text;
                	}
